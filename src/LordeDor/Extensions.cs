@@ -168,25 +168,6 @@ namespace LordeDor
                     Emp.ClockNumbers.Add(ufvalues[i]);
                 }
 
-
-
-
-            // User1 and fields described exactly "Clock #" also match the loop above, so such
-            // values are added to ClockNumbers twice. User1Desc is dereferenced here without a
-            // null check.
-            if (cs.User1Desc.StartsWith("Clock") || cs.User1Desc.StartsWith("Card"))
-                
-                Emp.ClockNumbers.Add(employee.EmployeeSetupInformation.User1);
-
-            //Assigned Badges
-            if (cs.User2Desc == "Clock #") Emp.ClockNumbers.Add(employee.EmployeeSetupInformation.User2);
-            if (cs.User3Desc == "Clock #") Emp.ClockNumbers.Add(employee.EmployeeSetupInformation.User3);
-            if (cs.User4Desc == "Clock #") Emp.ClockNumbers.Add(employee.EmployeeSetupInformation.User4);
-            if (cs.User5Desc == "Clock #") Emp.ClockNumbers.Add(employee.EmployeeSetupInformation.User5);
-            if (cs.User6Desc == "Clock #") Emp.ClockNumbers.Add(employee.EmployeeSetupInformation.User6);
-            if (cs.User7Desc == "Clock #") Emp.ClockNumbers.Add(employee.EmployeeSetupInformation.User7);
-            if (cs.User8Desc == "Clock #") Emp.ClockNumbers.Add(employee.EmployeeSetupInformation.User8);
-
             //Assigned Cost Centers
             if (!String.IsNullOrEmpty(employee.EmployeeDepartmentInformation.DepartmentLevel1)) CurrentState.Variables.Items.Add(new ValueBagItem(CheckVariableName(cs.CC1Desc), employee.EmployeeDepartmentInformation.DepartmentLevel1));
             // Empty department levels are skipped; the cost-center description, reduced to a valid

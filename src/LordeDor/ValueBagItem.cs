@@ -116,13 +116,12 @@ namespace LordeDor
         }
 
         /// <summary>
-        /// Setting the name goes through the once-only setter, so this throws when the source
-        /// already has a different name.
+        /// The copy takes the new name directly, bypassing the once-only setter.
         /// </summary>
         public ValueBagItem Copy(string newItemName)
         {
             var item = (ValueBagItem) MemberwiseClone();
-            item.ItemName = newItemName;
+            item.itemName = newItemName;
             return item;
         }
 
@@ -205,8 +204,11 @@ namespace LordeDor
                     if (ItemType == ValueBagItemType.NumericItem)
                     {
                         // This is the inverse of the day count, so 10.5 gives 1900-01-11 12:00.
-                        // Date sources fall through and keep their existing m_DateTimeValue.
                         m_DateTimeValue = new DateTime(1900, 1, 1).AddDays((double) NumericValue);
+                    }
+                    else if (ItemType == ValueBagItemType.DateItem)
+                    {
+                        m_DateTimeValue = m_DateValue.ToDateTime();
                     }
                     else if (ItemType == ValueBagItemType.StringItem)
                     {
@@ -278,9 +280,8 @@ namespace LordeDor
                 case ValueBagItemType.TimeItem:
                     if (ItemType == ValueBagItemType.NumericItem)
                     {
-                        // TimeSpanValue reads zero when the type is numeric, so m_NumericValue is
-                        // set to 0 here.
-                        m_NumericValue = (decimal) Math.Round(TimeSpanValue.TotalSeconds);
+                        // The number counts as seconds, rounded to whole seconds.
+                        m_NumericValue = Math.Round(m_NumericValue);
                         m_ItemType = ValueBagItemType.TimeItem;
                         return true;
                     }
@@ -484,7 +485,7 @@ namespace LordeDor
                     {
                     }
 
-                    // For example, 3725 s splits into 1 h, 2 min and 5 s and gives "1:0205". When
+                    // For example, 3725 s splits into 1 h, 2 min and 5 s and gives "1:02:05". When
                     // the seconds are zero it gives "1:02".
                     secs = ts % 60;
                     mins = (ts / 60) % 60;
@@ -492,7 +493,7 @@ namespace LordeDor
                     if (secs == 0)
                         return hours.ToString() + ":" + mins.ToString("00");
                     else
-                        return hours.ToString() + ":" + mins.ToString("00") + secs.ToString("00");
+                        return hours.ToString() + ":" + mins.ToString("00") + ":" + secs.ToString("00");
                 }
                 #pragma warning disable 162
                 else if (ItemType == ValueBagItemType.DateItem)

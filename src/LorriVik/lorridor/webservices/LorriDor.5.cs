@@ -9,6 +9,16 @@ namespace LorriVik.lorridor.webservices {
     public partial class LorriDor : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://localhost/LorriDor_WS/GetCompanySupervisors", RequestNamespace="http://localhost/LorriDor_WS", ResponseNamespace="http://localhost/LorriDor_WS", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public GetCompanySupervisorReturn GetCompanySupervisors(Authentication LoginInformation, CompanyIdentifier[] Companies, CompanySupervisorFilter[] SupervisorFilter) {
+            object[] results = this.Invoke("GetCompanySupervisors", new object[] {
+                        LoginInformation,
+                        Companies,
+                        SupervisorFilter});
+            return ((GetCompanySupervisorReturn)(results[0]));
+        }
+        
+        /// <remarks/>
         public void GetCompanySupervisorsAsync(Authentication LoginInformation, CompanyIdentifier[] Companies, CompanySupervisorFilter[] SupervisorFilter, object userState) {
             // The callback is created once and cached in the field, so every later
             // GetCompanySupervisors call reuses the same delegate. Without this check each call

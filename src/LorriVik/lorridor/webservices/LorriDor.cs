@@ -289,6 +289,19 @@ namespace LorriVik.lorridor.webservices {
             }
         }
         
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
+        
         public event UpdateEmployeeEmergencyContactsCompletedEventHandler UpdateEmployeeEmergencyContactsCompleted;
         
         public event RemoveEmployeeEmergencyContactsCompletedEventHandler RemoveEmployeeEmergencyContactsCompleted;
