@@ -161,24 +161,28 @@ namespace LorriDorServer
             {
                 EmployeeIdentifier = employee.EmployeeIdentifier,
                 EmployeeAccrualInformation = data.Accruals.Where(a => a.EmployeeAccrualIdentifier.EmployeeIdentifier.EmployeeId.Trim() == employee.EmployeeIdentifier.EmployeeId.Trim())
-                    .Select(a => new EmployeeAccrual { EmployeeAccrualGuid = AccrualGuid(a) }).ToArray()
+                    .Select(a => CopyFields(a, new EmployeeAccrual { EmployeeAccrualGuid = AccrualGuid(a), AccrualCode = a.EmployeeAccrualIdentifier.AccrualCode })).ToArray()
             };
         }
 
         private static CompanyDeduction Deduction(CompanyDeductionInformation information)
         {
-            CompanyDeduction deduction = new CompanyDeduction
+            return CopyFields(information, new CompanyDeduction
             {
                 CompanyDeductionGuid = information.CompanyDeductionIdentifier.CompanyDeductionGuid,
                 DeductionCode = information.CompanyDeductionIdentifier.CompanyDeductionCode
-            };
-            // The record carries the stored fields of the same name and type.
-            foreach (PropertyInfo from in typeof(CompanyDeductionInformation).GetProperties())
+            });
+        }
+
+        // The record carries the stored fields of the same name and type.
+        private static TRecord CopyFields<TInformation, TRecord>(TInformation information, TRecord record)
+        {
+            foreach (PropertyInfo from in typeof(TInformation).GetProperties())
             {
-                PropertyInfo to = typeof(CompanyDeduction).GetProperty(from.Name);
-                if (to != null && to.PropertyType == from.PropertyType) to.SetValue(deduction, from.GetValue(information, null), null);
+                PropertyInfo to = typeof(TRecord).GetProperty(from.Name);
+                if (to != null && to.PropertyType == from.PropertyType) to.SetValue(record, from.GetValue(information, null), null);
             }
-            return deduction;
+            return record;
         }
 
         private static string AccrualGuid(EmployeeAccrualInformation accrual)

@@ -91,12 +91,15 @@ namespace LordeDor.Tests
             Assert.False(String.IsNullOrEmpty(added.EmployeeAccrualGuid));
 
             EmployeeAccrualData data = Assert.Single(client.GetEmployeeAccruals(auth, e100, null).Employees);
-            Assert.Equal(added.EmployeeAccrualGuid, Assert.Single(data.EmployeeAccrualInformation).EmployeeAccrualGuid);
+            EmployeeAccrual stored = Assert.Single(data.EmployeeAccrualInformation);
+            Assert.Equal(added.EmployeeAccrualGuid, stored.EmployeeAccrualGuid);
+            Assert.Equal("VAC", stored.AccrualCode);
+            Assert.Equal(40, stored.Hours);
 
             vacation.EmployeeAccrualIdentifier = added;
             vacation.Hours = 48;
             Assert.Single(client.UpdateEmployeeAccruals(auth, new[] { vacation }).Updated_EmployeeAccruals);
-            Assert.Single(client.GetAllEmployeeAccruals(auth, companies, null).Employees[0].EmployeeAccrualInformation);
+            Assert.Equal(48, Assert.Single(client.GetAllEmployeeAccruals(auth, companies, null).Employees[0].EmployeeAccrualInformation).Hours);
 
             Assert.Single(client.RemoveEmployeeAccruals(auth, new[] { added }).Removed_EmployeeAccruals);
             Assert.Empty(client.GetEmployeeAccruals(auth, e100, null).Employees[0].EmployeeAccrualInformation);
