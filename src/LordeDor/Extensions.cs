@@ -62,9 +62,7 @@ namespace LordeDor
             }
             catch
             {
-                // A serialization failure yields an empty string instead of an exception, so
-                // callers cannot tell a failure from empty output.
-                return "";
+                throw new Exception("Error while creating XML");
             }
         }
             
@@ -305,6 +303,7 @@ namespace LordeDor
                     rmins = int.Parse(tokens[1]);
                     rsecs = int.Parse(tokens[2]);
                 }
+                else throw new ApplicationException("Invalid time entry");
 
             // 12am becomes hour 0; with both markers present, the am rule is applied first.
             if (am)
@@ -321,8 +320,7 @@ namespace LordeDor
                 throw new ApplicationException("Time entry is invalid");
             }
 
-            // A maxhours of 0 or less turns off the upper hour limit. More than three
-            // colon-separated parts is not rejected and leaves the time at 0.
+            // A maxhours of 0 or less turns off the upper hour limit.
             if (rhours < 0 || (rhours >= maxhours && maxhours > 0) ||
                 rmins < 0 || rmins > 59 || rsecs < 0 || rsecs > 59)
             {
